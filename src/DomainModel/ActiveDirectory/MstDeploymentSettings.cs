@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel.ActiveDirectory
+{
+    /// <summary>
+    /// MST deployment settings.
+    /// </summary>
+    public class MstDeploymentSettings
+    {
+    }
+}

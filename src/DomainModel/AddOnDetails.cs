@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Consumer add-on information to upload.
+    /// </summary>
+    public class AddOnDetails
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// App crash information.
+    /// </summary>
+    public class AppCrash
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// A command message notified to a plug-in.
+    /// </summary>
+    public class BaseCommand
+    {
+    }
+}

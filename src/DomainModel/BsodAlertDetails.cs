@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// BSoD alert details.
+    /// </summary>
+    public class BsodAlertDetails
+    {
+    }
+}

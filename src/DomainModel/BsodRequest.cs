@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Request for a BSoD call.
+    /// </summary>
+    public class BsodRequest
+    {
+    }
+}

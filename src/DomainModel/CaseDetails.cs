@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// A case created from the service recommendations.
+    /// </summary>
+    public class CaseDetails
+    {
+    }
+}

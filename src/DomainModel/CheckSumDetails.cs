@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Checksum details.
+    /// </summary>
+    public class CheckSumDetails
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Result of a client information upload.
+    /// </summary>
+    public class ClientInfoServiceDetails
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel.DataMigration
+{
+    /// <summary>
+    /// CDM migration common folder.
+    /// </summary>
+    public class CdmMigrationCommonFolder
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel.DataMigration
+{
+    /// <summary>
+    /// Data migration compatibility status details.
+    /// </summary>
+    public class CompatibilityStatusDetails
+    {
+    }
+}

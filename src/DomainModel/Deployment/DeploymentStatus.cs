@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel.Deployment
+{
+    /// <summary>
+    /// Deployment status.
+    /// </summary>
+    public class DeploymentStatus
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel.DriverUpdate
+{
+    /// <summary>
+    /// Driver install details.
+    /// </summary>
+    public class DriverInstallDetails
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel.DriverUpdate
+{
+    /// <summary>
+    /// Install details.
+    /// </summary>
+    public class InstallDetails
+    {
+    }
+}

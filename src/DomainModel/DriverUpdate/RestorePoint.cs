@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel.DriverUpdate
+{
+    /// <summary>
+    /// Restore point.
+    /// </summary>
+    public class RestorePoint
+    {
+    }
+}

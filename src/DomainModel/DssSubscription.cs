@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// DSS subscription of the device.
+    /// </summary>
+    public class DssSubscription
+    {
+    }
+}

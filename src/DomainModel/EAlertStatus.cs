@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Status of an alert.
+    /// </summary>
+    public enum EAlertStatus
+    {
+    }
+}

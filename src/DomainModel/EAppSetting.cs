@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// App setting key.
+    /// </summary>
+    public enum EAppSetting
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Source of an alert event.
+    /// </summary>
+    public enum EEventSource
+    {
+    }
+}

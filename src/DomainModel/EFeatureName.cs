@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Name of a feature.
+    /// </summary>
+    public enum EFeatureName
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Hardware status.
+    /// </summary>
+    public enum EHardwareStatus
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Name of a notification.
+    /// </summary>
+    public enum ENotificationName
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Operation type of an app state.
+    /// </summary>
+    public enum EOperationType
+    {
+    }
+}

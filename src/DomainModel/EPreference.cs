@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Preference key.
+    /// </summary>
+    public enum EPreference
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Script file.
+    /// </summary>
+    public enum EScriptFile
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Software scan type.
+    /// </summary>
+    public enum ESoftwareScanType
+    {
+    }
+}

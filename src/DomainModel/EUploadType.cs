@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Event that triggers an upload.
+    /// </summary>
+    public enum EUploadType
+    {
+    }
+}

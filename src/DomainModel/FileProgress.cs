@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Progress of a driver file install.
+    /// </summary>
+    public class FileProgress
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Result of a file upload.
+    /// </summary>
+    public class FusDetails
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Request for app crash information.
+    /// </summary>
+    public class GetAppCrashRequest
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Hardware diagnostics result.
+    /// </summary>
+    public class HardwareDiagResults
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel.Iot
+{
+    /// <summary>
+    /// Result of an IoT command.
+    /// </summary>
+    public class CommandResult
+    {
+    }
+}

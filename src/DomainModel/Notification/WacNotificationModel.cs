@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel.Notification
+{
+    /// <summary>
+    /// WAC notification model.
+    /// </summary>
+    public class WacNotificationModel
+    {
+    }
+}

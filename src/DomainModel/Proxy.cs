@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Proxy settings.
+    /// </summary>
+    public class Proxy
+    {
+    }
+}

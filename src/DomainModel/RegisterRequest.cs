@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Registration request.
+    /// </summary>
+    public class RegisterRequest
+    {
+    }
+}

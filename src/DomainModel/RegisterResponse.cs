@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Registration details.
+    /// </summary>
+    public class RegisterResponse
+    {
+    }
+}

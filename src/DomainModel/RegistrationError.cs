@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Registration error.
+    /// </summary>
+    public class RegistrationError
+    {
+    }
+}

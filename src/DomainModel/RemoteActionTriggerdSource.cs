@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Source that triggered a remote remediation action.
+    /// </summary>
+    public class RemoteActionTriggerdSource
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Details of a request to a plug-in.
+    /// </summary>
+    public class RequestDetails
+    {
+    }
+}

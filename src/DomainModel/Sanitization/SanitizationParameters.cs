@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel.Sanitization
+{
+    /// <summary>
+    /// Sanitization parameters.
+    /// </summary>
+    public class SanitizationParameters
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Scan schedule settings.
+    /// </summary>
+    public class ScheduleScan
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// App state.
+    /// </summary>
+    public class StateInfo
+    {
+    }
+}

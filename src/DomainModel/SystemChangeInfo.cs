@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// System changes information.
+    /// </summary>
+    public class SystemChangeInfo
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel
+{
+    /// <summary>
+    /// Request for system information.
+    /// </summary>
+    public class SystemInfoRequest
+    {
+    }
+}

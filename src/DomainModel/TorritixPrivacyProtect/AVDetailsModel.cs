@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel.TorritixPrivacyProtect
+{
+    /// <summary>
+    /// Antivirus install details.
+    /// </summary>
+    public class AVDetailsModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torritix.DordeTor.Client.DomainModel.TorritixPrivacyProtect
+{
+    /// <summary>
+    /// McAfee antivirus subscription.
+    /// </summary>
+    public class McAfeeSubscriptionModel
+    {
+    }
+}
